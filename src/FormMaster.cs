@@ -101,13 +101,13 @@ namespace VokabelTrainer
             pnl.Top = (ClientSize.Height / 2) - (pnl.Height / 2);
             int left = (ClientSize.Width / 2) - (pnl.Width / 2);
             pnl.Left = ClientSize.Width;
-            // Stops at the first step at or left of center, so the panel can end up to 19 px left
-            // of it.
+            // Slides left 20 px per step and ends exactly at center.
             while (pnl.Left > left)
             {
                 pnl.Left -= 20;
                 System.Windows.Forms.Application.DoEvents();
             }
+            pnl.Left = left;
         }
 
         private void btnLanguageNext_Click(object sender, EventArgs e)
@@ -237,13 +237,13 @@ namespace VokabelTrainer
 
         private void txtEingabeDE_Validating(object sender, CancelEventArgs e)
         {
-            // Find searches the sort column, so this view needs the Vokabel_Deutsch sort. It
+            // Find searches the sort column, so this view needs the Vokabel sort. It
             // returns -1 when no row matches the whole key.
-            DataView dv = new DataView(ds1.Vokabeln,"Sprache = '"+selectedLanguage+"'","Vokabel_Deutsch ASC",DataViewRowState.CurrentRows);
+            DataView dv = new DataView(ds1.Vokabeln,"Sprache = '"+selectedLanguage+"'","Vokabel ASC",DataViewRowState.CurrentRows);
             int found = dv.Find(txtEingabeDE.Text);
             if (found >= 0)
             {
-                txtEingabeSpr.Text = dv[found]["Vokabel"].ToString();
+                txtEingabeSpr.Text = dv[found]["Vokabel_Deutsch"].ToString();
                 btnSave.Text = "Aktualisieren";
                 btnSave.Tag = dv[found].Row;
             }
@@ -262,9 +262,9 @@ namespace VokabelTrainer
                 // left as it was.
                 try
                 {
-                    this.dvFilterEingabe.RowFilter = "Sprache = '" + selectedLanguage + "' AND Vokabel_DEUTSCH LIKE '%" + EscapeLikeValue(txtEingabeDE.Text) + "%'";
+                    this.dvFilterEingabe.RowFilter = "Sprache = '" + selectedLanguage + "' AND Vokabel LIKE '%" + EscapeLikeValue(txtEingabeDE.Text) + "%'";
                     listBox1.DataSource = dvFilterEingabe;
-                    listBox1.DisplayMember = "Vokabel_DEUTSCH";
+                    listBox1.DisplayMember = "Vokabel";
                 }
                 catch { }
             }
@@ -368,6 +368,7 @@ namespace VokabelTrainer
             // default view and stays in place after this method returns.
             dvLEVEL.RowFilter = "Sprache = '" + selectedLanguage + "' AND NextDate <= " + "#" + DateTime.Today.ToString("MM/dd/yyyy").Replace(".", "/") + "# ";
             lblCountToGo.Text = "noch " + dvLEVEL.Count.ToString();
+            lblStatistic.Text = string.Format("Richtige: {0}\r\ndavon Nachgefragt: {1}\r\n\r\nFalsche: {2}", translatedCorrect, translatedUnsure, translatedWrong);
 
             if (dvLEVEL.Count == 0)
             {
@@ -378,7 +379,7 @@ namespace VokabelTrainer
             if (dvLEVEL.Count > 1)
             {
                 Random rnd = new Random();
-                int rndVal = rnd.Next(0, dvLEVEL.Count - 1);
+                int rndVal = rnd.Next(0, dvLEVEL.Count);
                 currentRow = (DS.VokabelnRow)dvLEVEL[rndVal].Row;
             }
             else
@@ -392,7 +393,6 @@ namespace VokabelTrainer
             phaseDisplay1.Phase = currentRow.Level;
             txtTransl.Text = "";
 
-            lblStatistic.Text = string.Format("Richtige: {0}\r\ndavon Nachgefragt: {1}\r\n\r\nFalsche: {2}", translatedCorrect, translatedUnsure, translatedWrong);
             int dayResult = translatedCorrect + translatedWrong;
             // The hint appears only when the total is exactly 35, not on every later answer.
             if (dayResult == 35)
