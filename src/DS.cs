@@ -45,16 +45,6 @@ namespace VokabelTrainer
                 this.Rows.Add(row);
             }
 
-            protected override DataTable CreateInstance()
-            {
-                return new VokabelnDataTable();
-            }
-
-            protected override Type GetRowType()
-            {
-                return typeof(VokabelnRow);
-            }
-
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
                 return new VokabelnRow(builder);

@@ -14,7 +14,7 @@ namespace VokabelTrainer
             // The main window's labels bound to these settings follow each change at once.
             this.pgFarben.SelectedObject = Properties.Settings.Default;
             // A view of its own: the table's DefaultView carries the practice filter.
-            this.dgvVokabeln.DataSource = new DataView(ds.Vokabeln, "Sprache = '" + sprache.Replace("'", "''") + "'", "Vokabel ASC", DataViewRowState.CurrentRows);
+            this.dgvVokabeln.DataSource = new DataView(ds.Vokabeln, "Sprache = '" + sprache + "'", "Vokabel ASC", DataViewRowState.CurrentRows);
         }
     }
 }
