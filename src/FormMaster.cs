@@ -373,6 +373,7 @@ namespace VokabelTrainer
             if (dvLEVEL.Count == 0)
             {
                 lblCountToGo.Text = " Fertig !!! ";
+                currentRow = null;
                 return;
             }
 
@@ -403,6 +404,13 @@ namespace VokabelTrainer
 
         private void btnCheckIt_Click(object sender, EventArgs e)
         {
+            // No word is asked after " Fertig !!! ", and one deleted in the settings is gone:
+            // ask the next due word instead of grading it.
+            if (currentRow == null || currentRow.RowState == DataRowState.Detached)
+            {
+                InitTranslation();
+                return;
+            }
             string check = correct;
             string entered = txtTransl.Text;
             bool isCorrect = false;

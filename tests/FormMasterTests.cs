@@ -243,6 +243,8 @@ namespace VokabelTrainer.Tests
                     Feld<TextBox>(f, "txtTransl").Text = antworten[Feld<TextBox>(f, "txtQuest").Text];
                     Klick(f, "btnCheckIt");
                 }
+                // With nothing left to ask, "Prüfen" grades no word again.
+                Klick(f, "btnCheckIt");
             });
 
             Assert.Contains("Pause", meldungen.Single());
@@ -327,19 +329,22 @@ namespace VokabelTrainer.Tests
                     TypeDescriptor.GetProperties(farben.SelectedObject)["ColorTitle"].SetValue(farben.SelectedObject, Color.Red);
                     DataGridView raster = Feld<DataGridView>(dialog, "dgvVokabeln");
                     gelistet = raster.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Vokabel"].Value.ToString()).ToList();
-                    raster.CurrentCell = raster.Rows[0].Cells[0];
-                    raster.Rows[0].Selected = true;
+                    raster.CurrentCell = raster.Rows[1].Cells[0];
+                    raster.Rows[1].Selected = true;
                     typeof(DataGridView).GetMethod("ProcessDeleteKey", Privat).Invoke(raster, new object[] { Keys.Delete });
                     Ausloesen(Feld<Button>(dialog, "btnSchliessen"), "OnClick", EventArgs.Empty);
                 }, () => Klick(f, "btnSettings"));
                 Assert.Equal(Color.Red, Feld<Label>(f, "label1").ForeColor);
+                // The asked word "dog" is deleted: "Prüfen" goes on to the next due word.
+                Assert.Empty(MitMeldung(DialogResult.No, () => Klick(f, "btnCheckIt")));
+                Assert.Equal(" Fertig !!! ", Feld<Label>(f, "lblCountToGo").Text);
             }
             finally
             {
                 Settings.Default.ColorTitle = vorher;
             }
             Assert.Equal(new[] { "cat", "dog" }, gelistet);
-            Assert.Equal(new[] { "dog", "chat" }, Zeilen(f).Where(z => z.RowState != System.Data.DataRowState.Deleted).Select(z => z.Vokabel));
+            Assert.Equal(new[] { "cat", "chat" }, Zeilen(f).Where(z => z.RowState != System.Data.DataRowState.Deleted).Select(z => z.Vokabel));
         }
 
         [Fact]
