@@ -33,8 +33,6 @@ namespace VokabelTrainer
         public FormMaster()
         {
             InitializeComponent();
-            Properties.Settings s = new Properties.Settings();
-
         }
 
         private void FormMaster_Load(object sender, EventArgs e)
@@ -228,10 +226,9 @@ namespace VokabelTrainer
 
         private void InitEingabe()
         {
-            DataView dvSprach = new DataView(ds1.Vokabeln, "Sprache = '" + selectedLanguage + "'", "", DataViewRowState.CurrentRows);
             this.dvFilterEingabe = new DataView(ds1.Vokabeln, "Sprache = '" + selectedLanguage + "'", "", DataViewRowState.CurrentRows);
 
-            lblCount.Text = dvSprach.Count.ToString() + " Vokabeln vorhanden";
+            lblCount.Text = this.dvFilterEingabe.Count.ToString() + " Vokabeln vorhanden";
             txtEingabeDE.Focus();
         }
 
@@ -314,7 +311,7 @@ namespace VokabelTrainer
                 // "Aktualisieren" and stores the matching row in Tag.
                 if (btnSave.Text == "Speichern")
                 {
-                    row = (DS.VokabelnRow)ds1.Vokabeln.NewVokabelnRow();
+                    row = ds1.Vokabeln.NewVokabelnRow();
                 }
                 else
                 {
@@ -336,7 +333,7 @@ namespace VokabelTrainer
                     // swapped. It is added only for new entries.
                     if (this.cbOpposite.Checked)
                     {
-                        row = (DS.VokabelnRow)ds1.Vokabeln.NewVokabelnRow();
+                        row = ds1.Vokabeln.NewVokabelnRow();
                         row.Level = 1;
                         row.NextDate = System.DateTime.Today;
                         row.Sprache = selectedLanguage;
@@ -411,12 +408,9 @@ namespace VokabelTrainer
                 InitTranslation();
                 return;
             }
-            string check = correct;
-            string entered = txtTransl.Text;
+            string check = Strip(correct);
+            string entered = Strip(txtTransl.Text);
             bool isCorrect = false;
-
-            check = Strip(check);
-            entered = Strip(entered);
 
 
             if(check == entered)
@@ -469,8 +463,7 @@ namespace VokabelTrainer
         /// </summary>
         private int GetNextDate(int currentphase)
         {
-            int val = currentphase;
-            switch (val)
+            switch (currentphase)
             {
                 case 1:
                     return 3;
@@ -495,8 +488,7 @@ namespace VokabelTrainer
         /// </summary>
         private string Strip(string val)
         {
-            string res = val;
-            res = res.Replace('(',' ');
+            string res = val.Replace('(',' ');
             res = res.Replace(')', ' ');
             res = res.ToUpper();
             res = res.Replace(" ", "");
