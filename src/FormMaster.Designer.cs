@@ -20,7 +20,7 @@ namespace VokabelTrainer
             this.lblSelectFranz = new System.Windows.Forms.Label();
             this.lblSelectLatein = new System.Windows.Forms.Label();
             this.lblSelectEnglisch = new System.Windows.Forms.Label();
-            this.btnLanguageTranslate = new System.Windows.Forms.Button();
+            this.btnLanguageEingabe = new System.Windows.Forms.Button();
             this.btnLanguageNext = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.pnlTranslate = new System.Windows.Forms.Panel();
@@ -83,7 +83,7 @@ namespace VokabelTrainer
             this.pnlSelectLanguage.Controls.Add(this.lblSelectFranz);
             this.pnlSelectLanguage.Controls.Add(this.lblSelectLatein);
             this.pnlSelectLanguage.Controls.Add(this.lblSelectEnglisch);
-            this.pnlSelectLanguage.Controls.Add(this.btnLanguageTranslate);
+            this.pnlSelectLanguage.Controls.Add(this.btnLanguageEingabe);
             this.pnlSelectLanguage.Controls.Add(this.btnLanguageNext);
             this.pnlSelectLanguage.Controls.Add(this.label2);
             this.pnlSelectLanguage.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -134,20 +134,20 @@ namespace VokabelTrainer
             this.lblSelectEnglisch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSelectEnglisch.Click += new System.EventHandler(this.lblSelectEnglisch_Click);
             // 
-            // btnLanguageTranslate
+            // btnLanguageEingabe
             // 
-            this.btnLanguageTranslate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnLanguageTranslate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnLanguageTranslate.ForeColor = global::VokabelTrainer.Properties.Settings.Default.ColorStandardFont;
-            this.btnLanguageTranslate.Image = global::VokabelTrainer.Properties.Resources.addrbook;
-            this.btnLanguageTranslate.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.btnLanguageTranslate.Location = new System.Drawing.Point(225, 240);
-            this.btnLanguageTranslate.Name = "btnLanguageTranslate";
-            this.btnLanguageTranslate.Size = new System.Drawing.Size(198, 33);
-            this.btnLanguageTranslate.TabIndex = 3;
-            this.btnLanguageTranslate.Text = "Vokabeln eingeben";
-            this.btnLanguageTranslate.UseVisualStyleBackColor = true;
-            this.btnLanguageTranslate.Click += new System.EventHandler(this.btnLanguageTranslate_Click);
+            this.btnLanguageEingabe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnLanguageEingabe.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnLanguageEingabe.ForeColor = global::VokabelTrainer.Properties.Settings.Default.ColorStandardFont;
+            this.btnLanguageEingabe.Image = global::VokabelTrainer.Properties.Resources.addrbook;
+            this.btnLanguageEingabe.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnLanguageEingabe.Location = new System.Drawing.Point(225, 240);
+            this.btnLanguageEingabe.Name = "btnLanguageEingabe";
+            this.btnLanguageEingabe.Size = new System.Drawing.Size(198, 33);
+            this.btnLanguageEingabe.TabIndex = 3;
+            this.btnLanguageEingabe.Text = "Vokabeln eingeben";
+            this.btnLanguageEingabe.UseVisualStyleBackColor = true;
+            this.btnLanguageEingabe.Click += new System.EventHandler(this.btnLanguageEingabe_Click);
             // 
             // btnLanguageNext
             // 
@@ -655,7 +655,7 @@ namespace VokabelTrainer
         private System.Windows.Forms.TextBox txtEingabeDE;
         private System.Windows.Forms.Label lblEingabeHeader;
         private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnLanguageTranslate;
+        private System.Windows.Forms.Button btnLanguageEingabe;
         private System.Windows.Forms.Button btnTranslateBack;
         private System.Windows.Forms.Label lblSelectLatein;
         private System.Windows.Forms.Label lblSelectEnglisch;

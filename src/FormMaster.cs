@@ -141,7 +141,7 @@ namespace VokabelTrainer
             InitTranslation();
         }
 
-        private void btnLanguageTranslate_Click(object sender, EventArgs e)
+        private void btnLanguageEingabe_Click(object sender, EventArgs e)
         {
 
             if (selectedLanguage == "")
@@ -358,31 +358,31 @@ namespace VokabelTrainer
             txtTransl.Text = "";
             txtTransl.Focus();
 
-            DataView dvLEVEL = ds1.Vokabeln.DefaultView;
+            DataView dvFaellig = ds1.Vokabeln.DefaultView;
             // In a custom date format "/" becomes the culture's date separator, so on a German
             // system the date comes out as "MM.dd.yyyy". The Replace restores the "#MM/dd/yyyy#"
             // literal the filter expression expects. The filter is set on the table's shared
             // default view and stays in place after this method returns.
-            dvLEVEL.RowFilter = "Sprache = '" + selectedLanguage + "' AND NextDate <= " + "#" + DateTime.Today.ToString("MM/dd/yyyy").Replace(".", "/") + "# ";
-            lblCountToGo.Text = "noch " + dvLEVEL.Count.ToString();
+            dvFaellig.RowFilter = "Sprache = '" + selectedLanguage + "' AND NextDate <= " + "#" + DateTime.Today.ToString("MM/dd/yyyy").Replace(".", "/") + "# ";
+            lblCountToGo.Text = "noch " + dvFaellig.Count.ToString();
             lblStatistic.Text = string.Format("Richtige: {0}\r\ndavon Nachgefragt: {1}\r\n\r\nFalsche: {2}", translatedCorrect, translatedUnsure, translatedWrong);
 
-            if (dvLEVEL.Count == 0)
+            if (dvFaellig.Count == 0)
             {
                 lblCountToGo.Text = " Fertig !!! ";
                 currentRow = null;
                 return;
             }
 
-            if (dvLEVEL.Count > 1)
+            if (dvFaellig.Count > 1)
             {
                 Random rnd = new Random();
-                int rndVal = rnd.Next(0, dvLEVEL.Count);
-                currentRow = (DS.VokabelnRow)dvLEVEL[rndVal].Row;
+                int rndVal = rnd.Next(0, dvFaellig.Count);
+                currentRow = (DS.VokabelnRow)dvFaellig[rndVal].Row;
             }
             else
             {
-                currentRow = (DS.VokabelnRow)dvLEVEL[0].Row;
+                currentRow = (DS.VokabelnRow)dvFaellig[0].Row;
             }
 
             txtQuest.Text = currentRow.Vokabel;
@@ -436,9 +436,9 @@ namespace VokabelTrainer
             if (isCorrect)
             {
                 this.phaseDisplay1.MoveNextPhase();
-                // GetNextDate must see the level before the increment below. A word at level 2
-                // answered right is due in 10 days and then moves to level 3.
-                currentRow.NextDate = System.DateTime.Today.AddDays(GetNextDate(currentRow.Level));
+                // GetDaysToNextDate must see the level before the increment below. A word at
+                // level 2 answered right is due in 10 days and then moves to level 3.
+                currentRow.NextDate = System.DateTime.Today.AddDays(GetDaysToNextDate(currentRow.Level));
                 currentRow.Level += 1;
                 translatedCorrect++;
             }
@@ -461,9 +461,9 @@ namespace VokabelTrainer
         /// Maps the level a word had when answered to the days until its next review: 1→3, 2→10,
         /// 3→30, 4→60, 5→90, 6→2000. Any other level, including 0 or 7 and above, gives 1 day.
         /// </summary>
-        private int GetNextDate(int currentphase)
+        private int GetDaysToNextDate(int level)
         {
-            switch (currentphase)
+            switch (level)
             {
                 case 1:
                     return 3;

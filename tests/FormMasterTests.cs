@@ -165,7 +165,7 @@ namespace VokabelTrainer.Tests
             List<string> meldungen = MitMeldung(DialogResult.OK, () =>
             {
                 Klick(f, "btnLanguageNext");
-                Klick(f, "btnLanguageTranslate");
+                Klick(f, "btnLanguageEingabe");
             });
             Assert.Equal(new[] { "Bitte die Sprache auswählen", "Bitte die Sprache auswählen" }, meldungen);
 
@@ -189,7 +189,7 @@ namespace VokabelTrainer.Tests
         public void Eingeben_SpeichertDieFrageUndDieUmgekehrteFrage()
         {
             FormMaster f = Starten();
-            Oeffnen(f, "lblSelectEnglisch", "btnLanguageTranslate");
+            Oeffnen(f, "lblSelectEnglisch", "btnLanguageEingabe");
             Feld<CheckBox>(f, "cbOpposite").Checked = true;
             Speichern(f, "dog", "Hund");
 
@@ -206,7 +206,7 @@ namespace VokabelTrainer.Tests
         public void Eingeben_FindetDieVorhandeneFrageUndAktualisiertSie()
         {
             FormMaster f = Starten(new object[] { "EN", "dog", "Hund", 3, 5 }, new object[] { "EN", "Hund", "dog", 3, 5 });
-            Oeffnen(f, "lblSelectEnglisch", "btnLanguageTranslate");
+            Oeffnen(f, "lblSelectEnglisch", "btnLanguageEingabe");
             TextBox frage = Feld<TextBox>(f, "txtEingabeDE");
             frage.Text = "do";
             ListBox liste = Feld<ListBox>(f, "listBox1");
@@ -293,7 +293,7 @@ namespace VokabelTrainer.Tests
         public void Sonderzeichen_KommenAnDieSchreibmarkeDesZuletztGewaehltenFelds()
         {
             FormMaster f = Starten(new object[] { "FR", "garçon", "Junge", 1, 0 });
-            Oeffnen(f, "lblSelectFranz", "btnLanguageTranslate");
+            Oeffnen(f, "lblSelectFranz", "btnLanguageEingabe");
             TextBox antwort = Feld<TextBox>(f, "txtEingabeSpr");
             antwort.Text = "garon";
             antwort.SelectionStart = 3;
@@ -356,7 +356,7 @@ namespace VokabelTrainer.Tests
             Panel ueben = Feld<Panel>(f, "pnlTranslate");
             Klick(f, "lblSelectEnglisch");
 
-            Klick(f, "btnLanguageTranslate");
+            Klick(f, "btnLanguageEingabe");
             Mittig(f, eingabe);
             Assert.True(sprachen.Right <= 0);
             Klick(f, "btnEingabeTranslate");
@@ -365,7 +365,7 @@ namespace VokabelTrainer.Tests
             Klick(f, "btnTranslateBack");
             Mittig(f, sprachen);
             Assert.True(ueben.Right <= 0);
-            Klick(f, "btnLanguageTranslate");
+            Klick(f, "btnLanguageEingabe");
             Klick(f, "btnEingabeBack");
             Mittig(f, sprachen);
         }
@@ -374,7 +374,7 @@ namespace VokabelTrainer.Tests
         public void Beenden_SchreibtDataXmlUndSpeichertDieEinstellungen()
         {
             FormMaster f = Starten();
-            Oeffnen(f, "lblSelectEnglisch", "btnLanguageTranslate");
+            Oeffnen(f, "lblSelectEnglisch", "btnLanguageEingabe");
             Speichern(f, "dog", "Hund");
             // As at a first start: no saved settings yet.
             string ordner = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
@@ -411,10 +411,10 @@ namespace VokabelTrainer.Tests
         }
 
         [Fact]
-        public void GetNextDate_GibtDieTageBisZurNaechstenAbfrageJePhase()
+        public void GetDaysToNextDate_GibtDieTageBisZurNaechstenAbfrageJePhase()
         {
             FormMaster f = Starten();
-            int[] tage = Enumerable.Range(0, 8).Select(level => (int)Rufen(f, "GetNextDate", level)).ToArray();
+            int[] tage = Enumerable.Range(0, 8).Select(level => (int)Rufen(f, "GetDaysToNextDate", level)).ToArray();
             Assert.Equal(new[] { 1, 3, 10, 30, 60, 90, 2000, 1 }, tage);
         }
 
